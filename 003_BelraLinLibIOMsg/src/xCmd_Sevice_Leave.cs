@@ -1,0 +1,15 @@
+using BelraLin.Lib.Common;
+
+namespace BelraLin.Lib.IOMsg
+{
+    /// <summary>
+    /// Request with no payload; reply handling is left to the base class.
+    /// </summary>
+    public class xCmd_Sevice_Leave : CBaseMessage
+    {
+        public xCmd_Sevice_Leave()
+            : base(CommandIds.CommandServiceLeave, 0)
+        {
+        }
+    }
+}
