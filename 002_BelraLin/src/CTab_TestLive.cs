@@ -90,7 +90,8 @@ namespace BelraLin {
 				label4.BackColor = Color.FromArgb(0, 72, 121);
 				// Each nonzero sensor code restarts the 1.5 s timer, so the code stays visible
 				// until 1.5 s pass without a new one. After that, _R433_Tick resets the label to
-				// "-".
+				// "-". Start alone does not restart a running timer, so it is stopped first.
+				_R433.Stop();
 				_R433.Start();
 			}
 
