@@ -67,7 +67,7 @@ namespace BelraLin.Lib.IxroMex
         public bool SaveFile(IDatabase dba, string path)
         {
             bool ret = true;
-            using (FileStream fs = new FileStream(path, FileMode.OpenOrCreate))
+            using (FileStream fs = new FileStream(path, FileMode.Create))
             {
                 try
                 {
@@ -277,7 +277,7 @@ namespace BelraLin.Lib.IxroMex
         public bool Remap_I_IngressoPocket(int i, out string Errore)
         {
             Errore = "";
-            if (i > 0)
+            if (i > 0 && i <= 8)
             {
                 if (Params.f_406_IngressoImpianto[0] == i)
                     Errore = ERR_I_STATO_IMPIANTO;
@@ -299,7 +299,7 @@ namespace BelraLin.Lib.IxroMex
             }
             else
             {
-                Params.f_201_IngressiPocket[i-1] = 0;
+                Array.Clear(Params.f_201_IngressiPocket, 0, Params.f_201_IngressiPocket.Length);
                 return true;
             }
         }
@@ -665,7 +665,7 @@ namespace BelraLin.Lib.IxroMex
             }
             else
             {
-                Params.f_202_UscitePocket[u - 1] = 0;
+                Array.Clear(Params.f_202_UscitePocket, 0, Params.f_202_UscitePocket.Length);
                 return true;
             }
         }
@@ -674,7 +674,7 @@ namespace BelraLin.Lib.IxroMex
         {
             if (line > 0)
             {
-                if ((Params.f_406_IngressoImpianto[0] == line) || (Params.f_407_IngressoPanico[0] == line) || (Params.f_409_IngressoTamperSensori[0] == line) || (Params.f_410_IngressoAnomalieSensori[0] == line) || (line < 8 && Params.f_201_IngressiPocket[line - 1] == 170))
+                if ((Params.f_406_IngressoImpianto[0] == line) || (Params.f_407_IngressoPanico[0] == line) || (Params.f_409_IngressoTamperSensori[0] == line) || (Params.f_410_IngressoAnomalieSensori[0] == line) || (line <= 8 && Params.f_201_IngressiPocket[line - 1] == 170))
                     return false;
             }
             Params.f_408_IngressoTamper[0] = (UInt16)line;
@@ -684,7 +684,7 @@ namespace BelraLin.Lib.IxroMex
         {
             if (line > 0)
             {
-                if ((Params.f_406_IngressoImpianto[0] == line) || (Params.f_407_IngressoPanico[0] == line) || (Params.f_408_IngressoTamper[0] == line) || (Params.f_410_IngressoAnomalieSensori[0] == line) || (line < 8 && Params.f_201_IngressiPocket[line - 1] == 170))
+                if ((Params.f_406_IngressoImpianto[0] == line) || (Params.f_407_IngressoPanico[0] == line) || (Params.f_408_IngressoTamper[0] == line) || (Params.f_410_IngressoAnomalieSensori[0] == line) || (line <= 8 && Params.f_201_IngressiPocket[line - 1] == 170))
                     return false;
             }
             Params.f_409_IngressoTamperSensori[0] = (UInt16)line;
@@ -694,7 +694,7 @@ namespace BelraLin.Lib.IxroMex
         {
             if (line > 0)
             {
-                if ((Params.f_406_IngressoImpianto[0] == line) || (Params.f_407_IngressoPanico[0] == line) || (Params.f_408_IngressoTamper[0] == line) || (Params.f_409_IngressoTamperSensori[0] == line) || (line < 8 && Params.f_201_IngressiPocket[line - 1] == 170))
+                if ((Params.f_406_IngressoImpianto[0] == line) || (Params.f_407_IngressoPanico[0] == line) || (Params.f_408_IngressoTamper[0] == line) || (Params.f_409_IngressoTamperSensori[0] == line) || (line <= 8 && Params.f_201_IngressiPocket[line - 1] == 170))
                     return false;
             }
             Params.f_410_IngressoAnomalieSensori[0] = (UInt16)line;
@@ -704,7 +704,7 @@ namespace BelraLin.Lib.IxroMex
         {
             if (line > 0)
             {
-                if ((Params.f_407_IngressoPanico[0] == line) || (Params.f_408_IngressoTamper[0] == line) || (Params.f_409_IngressoTamperSensori[0] == line) || (Params.f_410_IngressoAnomalieSensori[0] == line) || (line < 8 && Params.f_201_IngressiPocket[line - 1] == 170))
+                if ((Params.f_407_IngressoPanico[0] == line) || (Params.f_408_IngressoTamper[0] == line) || (Params.f_409_IngressoTamperSensori[0] == line) || (Params.f_410_IngressoAnomalieSensori[0] == line) || (line <= 8 && Params.f_201_IngressiPocket[line - 1] == 170))
                     return false;
             }
             Params.f_406_IngressoImpianto[0] = (UInt16)line;
@@ -714,7 +714,7 @@ namespace BelraLin.Lib.IxroMex
         {
             if (line > 0)
             {
-                if ((Params.f_406_IngressoImpianto[0] == line) || (Params.f_408_IngressoTamper[0] == line) || (Params.f_409_IngressoTamperSensori[0] == line) || (Params.f_410_IngressoAnomalieSensori[0] == line) || (line < 8 && Params.f_201_IngressiPocket[line - 1] == 170))
+                if ((Params.f_406_IngressoImpianto[0] == line) || (Params.f_408_IngressoTamper[0] == line) || (Params.f_409_IngressoTamperSensori[0] == line) || (Params.f_410_IngressoAnomalieSensori[0] == line) || (line <= 8 && Params.f_201_IngressiPocket[line - 1] == 170))
                     return false;
             }
             Params.f_407_IngressoPanico[0] = (UInt16)line;
@@ -741,7 +741,7 @@ namespace BelraLin.Lib.IxroMex
             if (line > 0)
             {
                 if ((Params.f_504_UscitaFisicaImpianto[0] == line) || (Params.f_505_NumUscitaOnOffRele[0] == line) || (Params.f_506_NumUscitaOnRele[0] == line) ||
-                    (Params.f_507_NumUscitaOffRele[0] == line) || (Params.f_508_NumUscitaBloccoSPont[0] == line) || (Params.f_509_NumUscitaDisabSensori[0] == line) || (line < 8 && Params.f_202_UscitePocket[line - 1] == 170))
+                    (Params.f_507_NumUscitaOffRele[0] == line) || (Params.f_508_NumUscitaBloccoSPont[0] == line) || (Params.f_509_NumUscitaDisabSensori[0] == line) || (line <= 8 && Params.f_202_UscitePocket[line - 1] == 170))
                     return false;
             }
             Params.f_503_NumUscitaAttivaImpianto[0] = (UInt16)line;
@@ -752,11 +752,12 @@ namespace BelraLin.Lib.IxroMex
             if (line > 0)
             {
                 if ((Params.f_503_NumUscitaAttivaImpianto[0] == line) || (Params.f_505_NumUscitaOnOffRele[0] == line) || (Params.f_506_NumUscitaOnRele[0] == line) ||
-                    (Params.f_507_NumUscitaOffRele[0] == line) || (Params.f_508_NumUscitaBloccoSPont[0] == line) || (Params.f_509_NumUscitaDisabSensori[0] == line) || (line < 8 && Params.f_202_UscitePocket[line - 1] == 170))
+                    (Params.f_507_NumUscitaOffRele[0] == line) || (Params.f_508_NumUscitaBloccoSPont[0] == line) || (Params.f_509_NumUscitaDisabSensori[0] == line) || (line <= 8 && Params.f_202_UscitePocket[line - 1] == 170))
                     return false;                
             }
             Params.f_504_UscitaFisicaImpianto[0] = (UInt16)line;
-            Params.f_500_TipoUscite[0] = 0;
+            if (line > 0 && line <= 8)
+                Params.f_500_TipoUscite[line - 1] = 0;
             return true;
         }
         public bool Remap_U_ReleOnOff(int line)
@@ -764,11 +765,12 @@ namespace BelraLin.Lib.IxroMex
             if (line > 0)
             {
                 if ((Params.f_503_NumUscitaAttivaImpianto[0] == line) || (Params.f_504_UscitaFisicaImpianto[0] == line) || (Params.f_506_NumUscitaOnRele[0] == line) ||
-                    (Params.f_507_NumUscitaOffRele[0] == line) || (Params.f_508_NumUscitaBloccoSPont[0] == line) || (Params.f_509_NumUscitaDisabSensori[0] == line) || (line < 8 && Params.f_202_UscitePocket[line - 1] == 170))
+                    (Params.f_507_NumUscitaOffRele[0] == line) || (Params.f_508_NumUscitaBloccoSPont[0] == line) || (Params.f_509_NumUscitaDisabSensori[0] == line) || (line <= 8 && Params.f_202_UscitePocket[line - 1] == 170))
                     return false;                
             }
             Params.f_505_NumUscitaOnOffRele[0] = (UInt16)line;
-            Params.f_500_TipoUscite[0] = 0;
+            if (line > 0 && line <= 8)
+                Params.f_500_TipoUscite[line - 1] = 0;
             return true;
         }
         public bool Remap_U_ReleOn(int line)
@@ -776,11 +778,12 @@ namespace BelraLin.Lib.IxroMex
             if (line > 0)
             {
                 if ((Params.f_503_NumUscitaAttivaImpianto[0] == line) || (Params.f_504_UscitaFisicaImpianto[0] == line) || (Params.f_505_NumUscitaOnOffRele[0] == line) ||
-                    (Params.f_507_NumUscitaOffRele[0] == line) || (Params.f_508_NumUscitaBloccoSPont[0] == line) || (Params.f_509_NumUscitaDisabSensori[0] == line) || (line < 8 && Params.f_202_UscitePocket[line - 1] == 170))
+                    (Params.f_507_NumUscitaOffRele[0] == line) || (Params.f_508_NumUscitaBloccoSPont[0] == line) || (Params.f_509_NumUscitaDisabSensori[0] == line) || (line <= 8 && Params.f_202_UscitePocket[line - 1] == 170))
                     return false;               
             }
             Params.f_506_NumUscitaOnRele[0] = (UInt16)line;
-            Params.f_500_TipoUscite[0] = 0;
+            if (line > 0 && line <= 8)
+                Params.f_500_TipoUscite[line - 1] = 0;
             return true;
         }
         public bool Remap_U_ReleOff(int line)
@@ -788,11 +791,12 @@ namespace BelraLin.Lib.IxroMex
             if (line > 0)
             {
                 if ((Params.f_503_NumUscitaAttivaImpianto[0] == line) || (Params.f_504_UscitaFisicaImpianto[0] == line) || (Params.f_505_NumUscitaOnOffRele[0] == line) ||
-                    (Params.f_506_NumUscitaOnRele[0] == line) || (Params.f_508_NumUscitaBloccoSPont[0] == line) || (Params.f_509_NumUscitaDisabSensori[0] == line) || (line < 8 && Params.f_202_UscitePocket[line - 1] == 170))
+                    (Params.f_506_NumUscitaOnRele[0] == line) || (Params.f_508_NumUscitaBloccoSPont[0] == line) || (Params.f_509_NumUscitaDisabSensori[0] == line) || (line <= 8 && Params.f_202_UscitePocket[line - 1] == 170))
                     return false;               
             }
             Params.f_507_NumUscitaOffRele[0] = (UInt16)line;
-            Params.f_500_TipoUscite[0] = 0;
+            if (line > 0 && line <= 8)
+                Params.f_500_TipoUscite[line - 1] = 0;
             return true;
         }
         public bool Remap_U_BloccoSpontntanee(int line)
@@ -800,11 +804,12 @@ namespace BelraLin.Lib.IxroMex
             if (line > 0)
             {
                 if ((Params.f_503_NumUscitaAttivaImpianto[0] == line) || (Params.f_504_UscitaFisicaImpianto[0] == line) || (Params.f_505_NumUscitaOnOffRele[0] == line) ||
-                    (Params.f_506_NumUscitaOnRele[0] == line) || (Params.f_507_NumUscitaOffRele[0] == line) || (Params.f_509_NumUscitaDisabSensori[0] == line) || (line < 8 && Params.f_202_UscitePocket[line - 1] == 170))
+                    (Params.f_506_NumUscitaOnRele[0] == line) || (Params.f_507_NumUscitaOffRele[0] == line) || (Params.f_509_NumUscitaDisabSensori[0] == line) || (line <= 8 && Params.f_202_UscitePocket[line - 1] == 170))
                     return false;                
             }
             Params.f_508_NumUscitaBloccoSPont[0] = (UInt16)line;
-            Params.f_500_TipoUscite[0] = 0;
+            if (line > 0 && line <= 8)
+                Params.f_500_TipoUscite[line - 1] = 0;
             return true;
         }
         public bool Remap_U_DisabilitaSensori(int line)
@@ -812,12 +817,15 @@ namespace BelraLin.Lib.IxroMex
             if (line > 0)
             {
                 if ((Params.f_503_NumUscitaAttivaImpianto[0] == line) || (Params.f_504_UscitaFisicaImpianto[0] == line) || (Params.f_505_NumUscitaOnOffRele[0] == line) ||
-                    (Params.f_506_NumUscitaOnRele[0] == line) || (Params.f_507_NumUscitaOffRele[0] == line) || (Params.f_508_NumUscitaBloccoSPont[0] == line) || (line < 8 && Params.f_202_UscitePocket[line - 1] == 170))
+                    (Params.f_506_NumUscitaOnRele[0] == line) || (Params.f_507_NumUscitaOffRele[0] == line) || (Params.f_508_NumUscitaBloccoSPont[0] == line) || (line <= 8 && Params.f_202_UscitePocket[line - 1] == 170))
                     return false;                
             }
             Params.f_509_NumUscitaDisabSensori[0] = (UInt16)line;
-            Params.f_500_TipoUscite[0] = (Byte)TipoUscita.Impulsivo;
-            Params.f_501_TempoImpulso[0] = 10000;
+            if (line > 0 && line <= 8)
+            {
+                Params.f_500_TipoUscite[line - 1] = (Byte)TipoUscita.Impulsivo;
+                Params.f_501_TempoImpulso[line - 1] = 10000;
+            }
             return true;
         }
         public bool Remap_U_UscitaPocket(int line)

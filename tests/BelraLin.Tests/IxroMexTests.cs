@@ -6,6 +6,9 @@ namespace BelraLin.Tests
 {
     public class IxroMexTests
     {
+        [System.Serializable]
+        class OtherDatabase : IxroMex { }
+
         [Fact]
         public void NewDatabaseHasCidTableAndNoMapping()
         {
@@ -91,6 +94,31 @@ namespace BelraLin.Tests
         }
 
         [Fact]
+        public void PocketZeroClearsTheAssignment()
+        {
+            var dba = new IxroMex();
+            string err;
+            Assert.True(dba.Remap_I_IngressoPocket(4, out err));
+            Assert.True(dba.Remap_I_IngressoPocket(0, out err));
+            Assert.Equal(0, dba.Params.f_201_IngressiPocket[3]);
+            Assert.True(dba.Remap_U_UscitaPocket(5, out err));
+            Assert.True(dba.Remap_U_UscitaPocket(0, out err));
+            Assert.Equal(0, dba.Params.f_202_UscitePocket[4]);
+        }
+
+        [Fact]
+        public void LegacyOutputRemapTypesTheChosenOutput()
+        {
+            var dba = new IxroMex();
+            Assert.True(dba.Remap_U_DisabilitaSensori(3));
+            Assert.Equal((byte)TipoUscita.Impulsivo, dba.Params.f_500_TipoUscite[2]);
+            Assert.Equal(10000, dba.Params.f_501_TempoImpulso[2]);
+            Assert.Equal((byte)TipoUscita.Bistabile, dba.Params.f_500_TipoUscite[0]);
+            Assert.True(dba.Remap_U_DisabilitaSensori(0));
+            Assert.Equal(0, dba.Params.f_509_NumUscitaDisabSensori[0]);
+        }
+
+        [Fact]
         public void SaveThenLoadGivesBackTheMapping()
         {
             var dba = new IxroMex();
@@ -107,6 +135,10 @@ namespace BelraLin.Tests
                 Assert.Equal("130 - Furto", loaded.CID[130]);
 
                 File.WriteAllText(path, "not a database");
+                Assert.Null(dba.LoadFile(path));
+
+                // A file naming a type that is not part of the database does not load.
+                Assert.True(dba.SaveFile(new OtherDatabase(), path));
                 Assert.Null(dba.LoadFile(path));
             }
             finally
