@@ -21,12 +21,12 @@ namespace BelraLin.Lib.IOMsg
         }
 
         /// <summary>
-        /// Timeout is in seconds. It returns false only when the timeout expires; a failed transfer
-        /// ends the loop and still returns true.
+        /// Timeout is in seconds. It returns true once a code line arrives; false when the timeout
+        /// expires or a transfer fails first.
         /// </summary>
         public bool Rcv(int Timeout, out SilentronDevice Silentron)
         {
-            bool OK = true;
+            bool OK = false;
             // A new device is always returned, with default values when no code line arrives.
             Silentron = new SilentronDevice();
             DateTime tempo = DateTime.Now;
@@ -48,6 +48,7 @@ namespace BelraLin.Lib.IOMsg
                     // event type.
                     Silentron.DevType = (XXRxDevType)Convert.ToUInt32(rsp.Rsp.Substring(11, 1), 16);
                     Silentron.EvtType = (XXRxEvtType)Convert.ToUInt32(rsp.Rsp.Substring(12, 1), 16);
+                    OK = true;
                     break;
                 }
                 // The timeout is only checked after a line that did not match.

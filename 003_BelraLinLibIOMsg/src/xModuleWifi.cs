@@ -28,9 +28,9 @@ namespace BelraLin.Lib.IOMsg
         /// </summary>
         public bool AT(string Command, int Timeout)
         {
-            // Starts as true, so a failed send or a first failed poll still returns true; only an
-            // expired timeout returns false.
-            bool OK = true;
+            // Only an "OK" line returns true; a failed send or poll, or an expired timeout, returns
+            // false.
+            bool OK = false;
             DateTime tempo = DateTime.Now;
             var cmd = new xCmd_AtSnd(DrvID.WiFi, Command);
             if (_com.MsgSndRcv(cmd, 1000, 1))
@@ -64,7 +64,7 @@ namespace BelraLin.Lib.IOMsg
         /// </summary>
         public bool Version(int Timeout, out string AtVersion, out string SdkVersion, out string CompileTime)
         {
-            bool OK = true;
+            bool OK = false;
             AtVersion = "";
             SdkVersion = "";
             CompileTime = "";

@@ -120,5 +120,17 @@ namespace BelraLin.Tests
                 Assert.InRange(watch.ElapsedMilliseconds, 1000, 3000);
             }
         }
+
+        [Fact]
+        public void ModuleCallsFailWhenTheLinkIsDown()
+        {
+            var com = new CComIO("127.0.0.1", StandIn.FreePort());
+            SilentronDevice dev;
+            Assert.False(new xCmd_Module_Rx433(com).Rcv(1, out dev));
+            var wifi = new xModuleWifi(com);
+            Assert.False(wifi.AT("AT", 1));
+            string at, sdk, compile;
+            Assert.False(wifi.Version(1, out at, out sdk, out compile));
+        }
     }
 }
