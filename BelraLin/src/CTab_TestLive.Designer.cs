@@ -91,7 +91,7 @@ namespace BelraLin {
 			this.labelBATV = new System.Windows.Forms.Label();
 			this.labelVIN = new System.Windows.Forms.Label();
 			this.label76 = new System.Windows.Forms.Label();
-			this.label4 = new System.Windows.Forms.Label();
+			this.labelLastSensor = new System.Windows.Forms.Label();
 			this.labelP01 = new System.Windows.Forms.Label();
 			this.labelP02 = new System.Windows.Forms.Label();
 			this.labelP03 = new System.Windows.Forms.Label();
@@ -199,7 +199,7 @@ namespace BelraLin {
 			this.tableLayoutPanel1.Controls.Add(this.labelBATV, 15, 2);
 			this.tableLayoutPanel1.Controls.Add(this.labelVIN, 15, 1);
 			this.tableLayoutPanel1.Controls.Add(this.label76, 10, 4);
-			this.tableLayoutPanel1.Controls.Add(this.label4, 10, 7);
+			this.tableLayoutPanel1.Controls.Add(this.labelLastSensor, 10, 7);
 			this.tableLayoutPanel1.Controls.Add(this.labelP01, 10, 6);
 			this.tableLayoutPanel1.Controls.Add(this.labelP02, 12, 6);
 			this.tableLayoutPanel1.Controls.Add(this.labelP03, 10, 5);
@@ -1213,20 +1213,20 @@ namespace BelraLin {
 			this.label76.Text = "Ricevitore 433";
 			this.label76.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
 			// 
-			// label4
+			// labelLastSensor
 			// 
-			this.label4.BackColor = System.Drawing.Color.Silver;
-			this.tableLayoutPanel1.SetColumnSpan(this.label4, 4);
-			this.label4.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.label4.Font = new System.Drawing.Font("Verdana", 9.75F);
-			this.label4.ForeColor = System.Drawing.Color.White;
-			this.label4.Location = new System.Drawing.Point(413, 244);
-			this.label4.Margin = new System.Windows.Forms.Padding(2);
-			this.label4.Name = "label4";
-			this.label4.Size = new System.Drawing.Size(124, 28);
-			this.label4.TabIndex = 0;
-			this.label4.Text = "-";
-			this.label4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.labelLastSensor.BackColor = System.Drawing.Color.Silver;
+			this.tableLayoutPanel1.SetColumnSpan(this.labelLastSensor, 4);
+			this.labelLastSensor.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.labelLastSensor.Font = new System.Drawing.Font("Verdana", 9.75F);
+			this.labelLastSensor.ForeColor = System.Drawing.Color.White;
+			this.labelLastSensor.Location = new System.Drawing.Point(413, 244);
+			this.labelLastSensor.Margin = new System.Windows.Forms.Padding(2);
+			this.labelLastSensor.Name = "labelLastSensor";
+			this.labelLastSensor.Size = new System.Drawing.Size(124, 28);
+			this.labelLastSensor.TabIndex = 0;
+			this.labelLastSensor.Text = "-";
+			this.labelLastSensor.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// labelP01
 			// 
@@ -1452,6 +1452,6 @@ namespace BelraLin {
 		private System.Windows.Forms.Label labelS06;
 		private System.Windows.Forms.Label labelS07;
 		private System.Windows.Forms.Label labelS08;
-		private System.Windows.Forms.Label label4;
+		private System.Windows.Forms.Label labelLastSensor;
 	}
 }

@@ -75,8 +75,8 @@ namespace BelraLin {
 		/// </summary>
 		void _R433_Tick(object sender, EventArgs e) {
 			_R433.Stop();
-			label4.Text = "-";
-			label4.BackColor = Color.Silver;
+			labelLastSensor.Text = "-";
+			labelLastSensor.BackColor = Color.Silver;
 		}
 
 		void UpDate() {
@@ -86,8 +86,8 @@ namespace BelraLin {
 			if (_com.MsgSndRcv(Cmd, 500, 1) == false) return;
 
 			if (Cmd.Last_Sensor != 0) {
-				label4.Text = Cmd.Last_Sensor.ToString("X8");
-				label4.BackColor = Color.FromArgb(0, 72, 121);
+				labelLastSensor.Text = Cmd.Last_Sensor.ToString("X8");
+				labelLastSensor.BackColor = Color.FromArgb(0, 72, 121);
 				// Each nonzero sensor code restarts the 1.5 s timer, so the code stays visible
 				// until 1.5 s pass without a new one. After that, _R433_Tick resets the label to
 				// "-". Start alone does not restart a running timer, so it is stopped first.

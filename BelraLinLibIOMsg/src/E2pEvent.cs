@@ -73,14 +73,14 @@ namespace BelraLin.Lib.IOMsg
                 fl |= (UInt16)(evt[pos++] << 8);
                 Flags = (LogEvFlags)fl;
 
-                int idx_Year = 0;
-                idx_Year |= evt[pos++];
-                idx_Year |= (evt[pos++] << 8);
-                int idx_Month = evt[pos++];
-                int idx_Day = evt[pos++];
-                int idx_Hour = evt[pos++];
-                int idx_Mins = evt[pos++];
-                int idx_Secs = evt[pos++];
+                int year = 0;
+                year |= evt[pos++];
+                year |= (evt[pos++] << 8);
+                int month = evt[pos++];
+                int day = evt[pos++];
+                int hour = evt[pos++];
+                int mins = evt[pos++];
+                int secs = evt[pos++];
                 // Byte 11 is read before the battery level at bytes 12 and 13, so the property
                 // order differs from the byte order.
                 BatteryAdjust = evt[pos++];
@@ -117,7 +117,7 @@ namespace BelraLin.Lib.IOMsg
                 // Out-of-range parts, such as month 0 or an erased year, end up here.
                 try
                 {
-                    TimeStamp = new DateTime(idx_Year, idx_Month, idx_Day, idx_Hour, idx_Mins, idx_Secs);
+                    TimeStamp = new DateTime(year, month, day, hour, mins, secs);
                 }
                 catch
                 {

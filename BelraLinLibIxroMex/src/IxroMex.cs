@@ -512,7 +512,7 @@ namespace BelraLin.Lib.IxroMex
                 return true;
             }
         }
-        public bool Remap_U_BloccoSpontntanee(int u, out string Errore)
+        public bool Remap_U_BloccoSpontanee(int u, out string Errore)
         {
             Errore = "";
             if (u > 0)
@@ -799,7 +799,7 @@ namespace BelraLin.Lib.IxroMex
                 Params.f_500_TipoUscite[line - 1] = 0;
             return true;
         }
-        public bool Remap_U_BloccoSpontntanee(int line)
+        public bool Remap_U_BloccoSpontanee(int line)
         {
             if (line > 0)
             {

@@ -31,7 +31,7 @@ namespace BelraLin.Tests
                 var read = new xCmd_E2p_Evt_Read { Index = 1 };
                 Assert.False(com.MsgSndRcv(read, 1000, 1));
                 Assert.Null(read.Event);
-                Assert.False(com.MsgSndRcv(new xCmc_E2p_Mem_Read(), 1000, 1));
+                Assert.False(com.MsgSndRcv(new xCmd_E2p_Mem_Read(), 1000, 1));
                 // A reply with no field to read still parses.
                 Assert.True(com.MsgSndRcv(new xCmd_E2p_Evt_Canc(), 1000, 1));
             }

@@ -139,13 +139,13 @@ namespace BelraLin.Tests
             using (var unit = new StandIn(Status(lastSensor: 0xABCD)))
             using (var w = new Window(unit.Port))
             {
-                Assert.True(w.Until(() => w["label4"].Text == "0000ABCD", 5000));
+                Assert.True(w.Until(() => w["labelLastSensor"].Text == "0000ABCD", 5000));
                 // A code renewed on every poll stays shown.
-                Assert.False(w.Until(() => w["label4"].Text != "0000ABCD", 2500));
+                Assert.False(w.Until(() => w["labelLastSensor"].Text != "0000ABCD", 2500));
 
                 unit.Replies(Status());
                 var watch = Stopwatch.StartNew();
-                Assert.True(w.Until(() => w["label4"].Text == "-", 3000));
+                Assert.True(w.Until(() => w["labelLastSensor"].Text == "-", 3000));
                 Assert.InRange(watch.ElapsedMilliseconds, 900, 2500);
             }
         }

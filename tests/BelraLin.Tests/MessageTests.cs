@@ -220,7 +220,7 @@ namespace BelraLin.Tests
             using (var unit = new StandIn("CmdRspE2pRawRead 34 12 04 DE AD BE EF"))
             {
                 var com = new CComIO("127.0.0.1", unit.Port);
-                var read = new xCmc_E2p_Mem_Read { Address = 0x1234, Bytes = 4 };
+                var read = new xCmd_E2p_Mem_Read { Address = 0x1234, Bytes = 4 };
                 Assert.True(com.MsgSndRcv(read, 1000, 1));
                 Assert.Equal(new byte[] { 0xDE, 0xAD, 0xBE, 0xEF }, read.DataReaded);
 
@@ -276,11 +276,11 @@ namespace BelraLin.Tests
                 Assert.True(com.MsgSndRcv(batt, 1000, 1));
                 Assert.Equal(new ushort[] { 1, 2, 0x0103 }, batt.Values);
                 Assert.True(com.MsgSndRcv(new xCmd_Sys_Reset { Cause = ResetCause.ResetAndEnterBootloader }, 1000, 1));
-                var enter = new xCmd_Sevice_Enter { Mode = WorkingMode.Test, Reinit = true };
+                var enter = new xCmd_Service_Enter { Mode = WorkingMode.Test, Reinit = true };
                 Assert.True(com.MsgSndRcv(enter, 1000, 1));
                 Assert.Equal(WorkingMode.Service, enter.NewMode);
                 Assert.Equal(WorkingMode.Operative, enter.OldMode);
-                Assert.True(com.MsgSndRcv(new xCmd_Sevice_Leave(), 1000, 1));
+                Assert.True(com.MsgSndRcv(new xCmd_Service_Leave(), 1000, 1));
 
                 Assert.Equal(new[] {
                     "CommandSetRele 01", "CmdIdRspSetRete 01", "CmdIdRspOutGen 5A", "CmdIdRspOutServ 01 00 01", "CmdIdRspLedRGB 02 05",

@@ -6,9 +6,9 @@ namespace BelraLin.Lib.IOMsg
     /// <summary>
     /// Reads a raw block of device memory: 2-byte address, then 1-byte count.
     /// </summary>
-    public class xCmc_E2p_Mem_Read : CBaseMessage
+    public class xCmd_E2p_Mem_Read : CBaseMessage
     {
-        public xCmc_E2p_Mem_Read()
+        public xCmd_E2p_Mem_Read()
             : base(CommandIds.CmdRspE2pRawRead, 3)
         { }
 

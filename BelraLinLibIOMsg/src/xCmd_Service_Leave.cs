@@ -5,9 +5,9 @@ namespace BelraLin.Lib.IOMsg
     /// <summary>
     /// Request with no payload; reply handling is left to the base class.
     /// </summary>
-    public class xCmd_Sevice_Leave : CBaseMessage
+    public class xCmd_Service_Leave : CBaseMessage
     {
-        public xCmd_Sevice_Leave()
+        public xCmd_Service_Leave()
             : base(CommandIds.CommandServiceLeave, 0)
         {
         }

@@ -7,7 +7,7 @@ namespace BelraLin.Lib.IOMsg
     /// <summary>
     /// SERVICE_ENTER
     /// </summary>
-    public class xCmd_Sevice_Enter : CBaseMessage
+    public class xCmd_Service_Enter : CBaseMessage
     {
         private WorkingMode _OldMode;
         private WorkingMode _NewMode;
@@ -15,7 +15,7 @@ namespace BelraLin.Lib.IOMsg
         /// <summary>
         /// Two request bytes: the requested mode at 0 and the reinit flag at 1.
         /// </summary>
-        public xCmd_Sevice_Enter()
+        public xCmd_Service_Enter()
             : base(CommandIds.CommandServiceEnter, 2)
         {            
         }
