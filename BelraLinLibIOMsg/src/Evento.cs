@@ -35,14 +35,4 @@ namespace BelraLin.Lib.IOMsg
         Alarm,
         Programm
     };
-
-    public enum XXRxEvtType
-    {     
-        Superv_Batt_Low,
-        Superv_Batt_Ok,
-        Tamper,
-        End_Alarm,
-        Alarm,
-        Programm
-    };
 }

@@ -19,11 +19,4 @@ namespace BelraLin.Lib.IOMsg
         SensorIR    = 0x0C,
         Contact     = 0x0D,        
     };
-
-    public enum XXRxDevType
-    {
-        Unknown = 0,
-        SensorIR = 0x0C,
-        Contact = 0x0D,
-    };
 }

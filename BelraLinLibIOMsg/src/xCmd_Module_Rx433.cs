@@ -46,8 +46,8 @@ namespace BelraLin.Lib.IOMsg
                     Silentron.DevCode = Convert.ToUInt32(rsp.Rsp.Substring(3, 8), 16);
                     // Characters 11 and 12 are single hex digits holding the device type and the
                     // event type.
-                    Silentron.DevType = (XXRxDevType)Convert.ToUInt32(rsp.Rsp.Substring(11, 1), 16);
-                    Silentron.EvtType = (XXRxEvtType)Convert.ToUInt32(rsp.Rsp.Substring(12, 1), 16);
+                    Silentron.DevType = (RxDevType)Convert.ToUInt32(rsp.Rsp.Substring(11, 1), 16);
+                    Silentron.EvtType = (RxEvtType)Convert.ToUInt32(rsp.Rsp.Substring(12, 1), 16);
                     OK = true;
                     break;
                 }
@@ -70,7 +70,7 @@ namespace BelraLin.Lib.IOMsg
     {
         public bool Valid;                           // true if message is valid
         public UInt32 DevCode;                       // 32bit device code
-        public XXRxDevType DevType;                   // device type
-        public XXRxEvtType EvtType;                   // event type
+        public RxDevType DevType;                    // device type
+        public RxEvtType EvtType;                    // event type
     }
 }

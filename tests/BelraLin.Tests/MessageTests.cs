@@ -114,8 +114,8 @@ namespace BelraLin.Tests
                 Assert.True(new xCmd_Module_Rx433(com).Rcv(5, out dev));
                 Assert.True(dev.Valid);
                 Assert.Equal(0xABCDu, dev.DevCode);
-                Assert.Equal(XXRxDevType.SensorIR, dev.DevType);
-                Assert.Equal(XXRxEvtType.Alarm, dev.EvtType);
+                Assert.Equal(RxDevType.SensorIR, dev.DevType);
+                Assert.Equal(RxEvtType.Alarm, dev.EvtType);
 
                 Assert.Equal(new[] { "CmdRspSilentronInfo ", "CmdIdRspAtRcv 02", "CmdIdRspAtRcv 02" }, unit.Requests(3));
             }
