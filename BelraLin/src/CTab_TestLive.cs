@@ -98,7 +98,6 @@ namespace BelraLin {
 			Label l;
 			UInt32 f;
 			float batt, carg;
-			string str;
 			Label[] label;
 			float[] value;
 
@@ -262,10 +261,8 @@ namespace BelraLin {
 
 			// The raw level is scaled by the calibration factor over 10000. Example: level 1230
 			// with factor 100 gives 12.30 V.
-			batt = (float)(Cmd.BattLevel_AVuoto * Cmd.BattCalib_Factor / 10000f);
-			carg = (float)(Cmd.BattLevel_Carico * Cmd.BattCalib_Factor / 10000f);
-
-			str = "";
+			batt = Cmd.BattLevel_AVuoto * Cmd.BattCalib_Factor / 10000f;
+			carg = Cmd.BattLevel_Carico * Cmd.BattCalib_Factor / 10000f;
 
 			label = new Label[2];
 			value = new float[2];
@@ -273,11 +270,8 @@ namespace BelraLin {
 			label[0] = labelBATV; label[1] = labelBATC;
 			value[0] = batt; value[1] = carg;
 
-			str = "Livello Batteria  " + batt.ToString("0.00 V");
-			label[0].Text = str;
-
-			str = "Test Batteria";
-			label[1].Text = str;
+			label[0].Text = "Livello Batteria  " + batt.ToString("0.00 V");
+			label[1].Text = "Test Batteria";
 
 			// The thresholds apply to both readings: 11.2 V or less is red, up to 12.2 V is
 			// orange, and anything higher is green. Only the first label shows its voltage.

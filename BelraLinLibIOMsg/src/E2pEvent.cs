@@ -121,10 +121,9 @@ namespace BelraLin.Lib.IOMsg
                 }
                 catch
                 {
-                    // The fallback date is fixed, the top flag bit (0x8000) is cleared and PcTim
-                    // is raised.
+                    // The fallback date is fixed, TimeOK is cleared and PcTim is raised.
                     TimeStamp = new DateTime(1970, 1, 1, 0, 0, 0);
-                    Flags = Flags & (LogEvFlags)0x7FFF;
+                    Flags = Flags & ~LogEvFlags.TimeOK;
                     PcTim = true;
                 }
 

@@ -115,7 +115,7 @@ namespace BelraLin.Lib.IOMsg
 
                 // Starts at 0, so a raw value of 830 or more reports no button.
                 _PushButtonBits = 0;
-                for (int i = 0; i < 7; i++)
+                for (int i = 0; i < ButtonThresholds.Length; i++)
                 {
                     // For example 500 is not below 393, 432 or 469 but is below 526, giving code
                     // 4. A value below 393 gives 7.

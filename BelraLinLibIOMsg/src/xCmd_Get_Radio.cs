@@ -28,7 +28,7 @@ namespace BelraLin.Lib.IOMsg
         }
 
         /// <summary>
-        /// Reply layout: ten little-endian-agnostic fixed fields in the first 22 bytes, then
+        /// Reply layout: ten little-endian fixed fields in the first 22 bytes, then
         /// LogSize bytes of ASCII log text starting at offset 22.
         /// </summary>
         public override bool Parse()
@@ -57,7 +57,7 @@ namespace BelraLin.Lib.IOMsg
                     ASCIIEncoding asen = new ASCIIEncoding();
                     // Trailing NULs are stripped, so a zero-padded log area yields the shorter
                     // text.
-                    _LogData = asen.GetString(this.RxData, 22, (int)_LogSize).Trim('\0');
+                    _LogData = asen.GetString(this.RxData, 22, _LogSize).Trim('\0');
                 }
                 catch
                 {

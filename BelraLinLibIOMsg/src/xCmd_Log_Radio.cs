@@ -34,7 +34,7 @@ namespace BelraLin.Lib.IOMsg
                 try
                 {
                     ASCIIEncoding asen = new ASCIIEncoding();
-                    _Buffer = asen.GetString(this.RxData, 2, (int)_Size).Trim('\0');
+                    _Buffer = asen.GetString(this.RxData, 2, _Size).Trim('\0');
                 }
                 catch
                 {

@@ -76,12 +76,8 @@ namespace BelraLin.Lib.IOMsg
                 // Short pause before the first poll; later polls run without any pause.
                 System.Threading.Thread.Sleep(50);
                 var rsp = new xCmd_AtRcv(DrvID.WiFi);
-                string recv = "";
                 while (_com.MsgSndRcv(rsp, 1000, 1))
                 {
-                    // recv builds up every line received, but only the three outputs are handed
-                    // back.
-                    recv = recv + rsp.Rsp;
                     if (rsp.Rsp.StartsWith("AT version")) { AtVersion = rsp.Rsp; }
                     else if (rsp.Rsp.StartsWith("SDK version")) { SdkVersion = rsp.Rsp; }
                     else if (rsp.Rsp.StartsWith("compile time")) { CompileTime = rsp.Rsp; }

@@ -55,7 +55,6 @@ namespace BelraLin.Lib.IxroMex
 
         public StringBuilder VerificaProgrammazione()
         {
-            StringBuilder ErrScript = new StringBuilder( );
             return null;
         }
 
@@ -97,8 +96,7 @@ namespace BelraLin.Lib.IxroMex
                 {
                     fs.Seek(0, SeekOrigin.Begin);
                     bf.Binder = new MyDeserializationBinder(); 
-                    IDatabase idba = (IxroMex)bf.Deserialize(fs);
-                    return idba;
+                    return (IxroMex)bf.Deserialize(fs);
                 }
                 catch
                 {
@@ -757,7 +755,7 @@ namespace BelraLin.Lib.IxroMex
             }
             Params.f_504_UscitaFisicaImpianto[0] = (UInt16)line;
             if (line > 0 && line <= 8)
-                Params.f_500_TipoUscite[line - 1] = 0;
+                Params.f_500_TipoUscite[line - 1] = (Byte)TipoUscita.Bistabile;
             return true;
         }
         public bool Remap_U_ReleOnOff(int line)
@@ -770,7 +768,7 @@ namespace BelraLin.Lib.IxroMex
             }
             Params.f_505_NumUscitaOnOffRele[0] = (UInt16)line;
             if (line > 0 && line <= 8)
-                Params.f_500_TipoUscite[line - 1] = 0;
+                Params.f_500_TipoUscite[line - 1] = (Byte)TipoUscita.Bistabile;
             return true;
         }
         public bool Remap_U_ReleOn(int line)
@@ -783,7 +781,7 @@ namespace BelraLin.Lib.IxroMex
             }
             Params.f_506_NumUscitaOnRele[0] = (UInt16)line;
             if (line > 0 && line <= 8)
-                Params.f_500_TipoUscite[line - 1] = 0;
+                Params.f_500_TipoUscite[line - 1] = (Byte)TipoUscita.Bistabile;
             return true;
         }
         public bool Remap_U_ReleOff(int line)
@@ -796,7 +794,7 @@ namespace BelraLin.Lib.IxroMex
             }
             Params.f_507_NumUscitaOffRele[0] = (UInt16)line;
             if (line > 0 && line <= 8)
-                Params.f_500_TipoUscite[line - 1] = 0;
+                Params.f_500_TipoUscite[line - 1] = (Byte)TipoUscita.Bistabile;
             return true;
         }
         public bool Remap_U_BloccoSpontanee(int line)
@@ -809,7 +807,7 @@ namespace BelraLin.Lib.IxroMex
             }
             Params.f_508_NumUscitaBloccoSPont[0] = (UInt16)line;
             if (line > 0 && line <= 8)
-                Params.f_500_TipoUscite[line - 1] = 0;
+                Params.f_500_TipoUscite[line - 1] = (Byte)TipoUscita.Bistabile;
             return true;
         }
         public bool Remap_U_DisabilitaSensori(int line)
