@@ -658,8 +658,10 @@ namespace BelraLin.Lib.IxroMex
                     return true;                                   
                 }
                 else
+                {
                     Params.f_202_UscitePocket[u - 1] = 0;                    
                     return false;
+                }
             }
             else
             {

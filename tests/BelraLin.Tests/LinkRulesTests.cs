@@ -11,7 +11,7 @@ using Xunit;
 namespace BelraLin.Tests
 {
     /// <summary>
-    /// The rules and error paths the message jobs rest on.
+    /// The rules and error paths the unit messages rest on.
     /// </summary>
     public class LinkRulesTests
     {

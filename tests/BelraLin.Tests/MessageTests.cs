@@ -8,7 +8,7 @@ using Xunit;
 namespace BelraLin.Tests
 {
     /// <summary>
-    /// Each unit message job through CComIO and the unit's stand-in: the request bytes the unit
+    /// Each unit message through CComIO and the unit's stand-in: the request bytes the unit
     /// received and the values parsed from its reply.
     /// </summary>
     public class MessageTests
